@@ -93,6 +93,7 @@ namespace Ralvanex.NextScreen.NextScreenViewer
             if (!licenseKey.Auth)
             {
                 Application.Exit();
+                return;
             }
             
             toolTip_SelectFolder.SetToolTip(pictureBox_SelectFolder, "データフォルダ選択のダイアログボックスを表示します。");
@@ -283,7 +284,7 @@ namespace Ralvanex.NextScreen.NextScreenViewer
                     }
                     if (checkBox_DeleteChannel.Checked)
                     {
-                        string path = config.DataDir + "\\" + config.ChannelDir + "\\channel.xml";
+                        string path = Path.Combine(config.DataDir, config.ChannelDir, "channel.xml");
                         File.Delete(path);
                         Utilities.CreateDefaultChannelFile(path, true);
                     }
