@@ -76,9 +76,7 @@ namespace Ralvanex.NextScreen.NextScreenViewer
             this.tabPage_Upload.SuspendLayout();
             this.groupBox_Upload.SuspendLayout();
             this.SuspendLayout();
-
-            #region Edited
-
+            // 
             // panel_Button
             // 
             this.panel_Button.Controls.Add(this.button_Cancel);
@@ -451,7 +449,6 @@ namespace Ralvanex.NextScreen.NextScreenViewer
             this.groupBox_Upload.PerformLayout();
             this.ResumeLayout(false);
 
-            #endregion
         }
 
         #endregion
