@@ -52,14 +52,12 @@ namespace Ralvanex.NextScreen.NextScreenViewer
             bool ret = config.SaveConfigFile();
             if (!ret)
             {
-                string caption = this.caption;
                 string text = "設定の保存に失敗しました。\r\n" + config.ErrorMessage;
                 MessageBox.Show(this, text, caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             ret = config.CheckDataDir(true);
             if (!ret)
             {
-                string caption = this.caption;
                 string text = "データフォルダの構成に失敗しました。\r\n" + config.ErrorMessage;
                 MessageBox.Show(this, text, caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
