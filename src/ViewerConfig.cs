@@ -7,7 +7,7 @@ namespace Ralvanex.NextScreen.NextScreenViewer
     public partial class ViewerConfig : System.Windows.Forms.Form
     {
         #region 定数
-        private const string VewerExeName = "NsViewer.exe";
+        private const string ViewerExeName = "NsViewer.exe";
         #endregion
 
         #region プロパティ
@@ -102,7 +102,7 @@ namespace Ralvanex.NextScreen.NextScreenViewer
 			
             tabControl_Config.TabPages.RemoveAt(1);
             
-            string viewerExePath = Path.Combine(Application.StartupPath, VewerExeName);
+            string viewerExePath = Path.Combine(Application.StartupPath, ViewerExeName);
             FileInfo fi = new FileInfo(viewerExePath);
             if (fi.Exists)
             {
